@@ -729,12 +729,12 @@ namespace LinqApp
             propertyGridOrders.SelectedObject = null;
 
             //markddn
-            string subheader = "bool b = _itemList.Any(i => i.UnitPrice >= 400); \r\n\r\n" + "txtResults.Text+= \"there \" + (b ? \"is at least one item \" : \"are not any items \") + \"which cost more than 200\"; \r\n";
+            string subheader = "bool b = _itemList.Any(i => i.UnitPrice >= 200); \r\n\r\n" + "txtResults.Text+= \"there \" + (b ? \"is at least one item \" : \"are not any items \") + \"which cost more than 200\"; \r\n";
 
             txtQuery.Text = subheader;
 
-            // The highest price is 220.99, so with this data b is false.
-            bool b = _itemList.Any(i => i.UnitPrice >= 400);
+            // The IPod at 220.99 costs more than 200, so with this data b is true.
+            bool b = _itemList.Any(i => i.UnitPrice >= 200);
 
             txtResults.Text = "";
             txtResults.Text += "there " + ((b) ? "is at least one item " : "are not any items ") + 
