@@ -100,7 +100,6 @@ namespace LinqApp
             //Iterate all the items below 50.00 in price and display in results window
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var iSmall =\r\n" + "from it in _itemList\r\n" + "where it.UnitPrice < 50.00M\r\n" + "select it;\r\n\r\n" + "foreach (var its in iSmall) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             // The text shown in txtQuery is a separate literal, so changing the query below does
@@ -127,7 +126,6 @@ namespace LinqApp
             //Iterate a select of all item names
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var iNames = from i in _itemList select i.ItemName\r\n" + "foreach (var its in iNames) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -148,7 +146,6 @@ namespace LinqApp
             //Iterate a select into a new anonymous type
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var namesAndPrices =\r\n" + "_itemList.Where(i => i.UnitPrice >= 10).Select(p => new { i.ItemName, i.UnitPrice }).ToList();\r\n\r\n" + "foreach (var its in namesAndPrices) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -175,7 +172,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var MostExpensive2 = \r\n" + "_itemList.OrderByDescending(i => i.UnitPrice).Take(2);\r\n\r\n" + "foreach (var its in MostExpensive2) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -197,7 +193,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var AllButMostExpensive2 = \r\n" + "_itemList.OrderByDescending(i => i.UnitPrice).Skip(2);\r\n\r\n" + "foreach (var its in AllButMostExpensive2) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -224,7 +219,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = _orderList[0];
 
-            //markddn
             string subheader = "var itemOrders =\r\n" + "from i in _itemList\r\n" + "join o in _orderList on i.ItemID equals o.OrderID\r\n" + "select new { i.ItemName, o.OrderName };\r\n\r\n" + "foreach (var its in itemOrders) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -252,7 +246,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var items = ( from itEnt in _itemList\r\n" + "where itEnt.Category.Equals(\"Entertainment\")\r\n" + "select itEnt.ItemName\r\n" + ").Concat\r\n" + "(\r\n" + "from it2 in _itemList\r\n" + "where it2.Category.Equals(\"Food\")\r\n" + "select it2.ItemName\r\n" + ").Distinct();\r\n\r\n" + "foreach (var its in items) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -285,7 +278,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var orderItems = _itemList.OrderBy(i => i.Category).\r\n" + "ThenByDescending(i => i.UnitPrice);\r\n\r\n" + "foreach (var its in orderItems) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -312,7 +304,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var itemNamesByCategory =\r\n" +
                 "from i in _itemList\r\n" + "group i by i.Category into g\r\n" +
                 "select new { Category = g.Key, Items = g };\r\n\r\n" +
@@ -353,7 +344,6 @@ namespace LinqApp
             //Get a list of different categories
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var itemCategory =\r\n(from i in _itemList select i.Category).Distinct();\r\n\r\n" + "foreach (var its in itemCategory) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -374,7 +364,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = _orderList[0];
 
-            //markddn
             string subheader = "var un = (from i in _itemList select i.ItemName).Distinct()\r\n" + ".Union((from o in _orderList select o.OrderName).Distinct())\r\n\r\n" + "foreach (var its in un) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -397,7 +386,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = _orderList[0];
 
-            //markddn
             string subheader = "var inter = (from i in _itemList select i.ItemID).Distinct()\r\n" + ".Intersect((from o in _orderList select o.OrderID).Distinct())\r\n\r\n" + "foreach (var its in inter) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -419,7 +407,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = _orderList[0];
 
-            //markddn
             string subheader = "var exc = (from i in _itemList select i.ItemID).Distinct()\r\n" + ".Except((from o in _orderList select o.OrderID).Distinct())\r\n\r\n" + "foreach (var its in exc) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -444,7 +431,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var query = _itemList.ToSequence().Where(i => i.Category.Equals(\"Entertainment\"));\r\n\r\n" + "foreach (var its in query) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -465,7 +451,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var query = _itemList.ToArray().Where(i => i.Category.Equals(\"Food\"));\r\n\r\n" + "foreach (var its in query) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -485,7 +470,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "var query = _itemList.ToList().Where(i => i.ItemId > 5).Reverse();\r\n\r\n" + "foreach (var its in query) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
@@ -506,7 +490,6 @@ namespace LinqApp
             // This example does not use the items list, so the grid is cleared.
             propertyGridItems.SelectedObject = null;
 
-            //markddn
             string subheader = "var scoreRecords = new [] { new {Name = \"Alice\", Score = 50},\r\n" +
                 "new {Name = \"Bob\" , Score = 40},\r\n" + "new {Name = \"Cathy\", Score = 45}\r\n" + "}; \r\n\r\n" + "var scoreRecordsDict = scoreRecords.ToDictionary(sr => sr.Name)\r\n\r\n" + "txtResults.Text+=\"Bob's score: \" +  scoreRecordsDict[\"Bob\"];";
 
@@ -533,7 +516,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = null;
 
-            //markddn
             string subheader = "object[] numbers = { null, 1.0, \"two\", 3, 4.0f, 5, \"six\", 7.0 };\r\n" + "var doubles = numbers.OfType<double>();\r\n\r\n" + "txtResults.Text+=\"Numbers stored as doubles:\\r\\n\";\r\n" + "foreach (var d in doubles) \r\n{\r\n   txtResults.Text+=d;\r\n}";
 
             txtQuery.Text = subheader;
@@ -562,7 +544,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = _orderList[0];
 
-            //markddn
             string subheader = "var eq = (from i in _itemList select i.ItemID).Distinct()\r\n" + ".EqualAll((from o in _orderList select o.OrderID).Distinct())\r\n\r\n" + "txtResults.Text+=eq.ToString() + \\r\\n\\r\\n\r\n\r\n";
 
             txtQuery.Text = subheader;
@@ -597,7 +578,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "string itemName = \"War of the worlds DVD\";\r\n" + "Item itm = _itemList.First(i => i.ItemName == itemName);\r\n\r\n" + "txtResults.Text+=itm.ToString() + \\r\\n\\r\\n\r\n";
 
             txtQuery.Text = subheader;
@@ -618,7 +598,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "string itemName = \"A Non existence Element\";\r\n" +
                 "Item itm = _itemList.FirstOrDefault(i => i.ItemName == itemName);\r\n\r\n" + "txtResults.Text+= (itm != null) + \\r\\n\\r\\n\r\n";
 
@@ -640,7 +619,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "Item thirdMostExpensive = _itemList.OrderByDescending(i => i.UnitPrice).ElementAt(2);\r\n\r\n" + "txtResults.Text+= itm.ToString() + \\r\\n\\r\\n\r\n";
 
             txtQuery.Text = subheader;
@@ -660,7 +638,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "Item itm = _itemList.ElementAtOrDefault(15);\r\n\r\n" + "txtResults.Text+= (itm != null) + \\r\\n\\r\\n\r\n";
 
             txtQuery.Text = subheader;
@@ -682,7 +659,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = null;
             propertyGridOrders.SelectedObject = null;
 
-            //markddn
             string subheader = "int[] squares = Sequence.Range(1, 10).Select(x => x * x).ToArray();\r\n\r\n" + "foreach (var s in squares) \r\n{\r\n   txtResults.Text+= s + \" \"; \r\n}";
 
             txtQuery.Text = subheader;
@@ -703,7 +679,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = null;
             propertyGridOrders.SelectedObject = null;
 
-            //markddn
             string subheader = "int[] numbers = Sequence.Repeat(5, 5).ToArray(); \r\n\r\n" + "foreach (var n in numbers) \r\n{\r\n   txtResults.Text+= n + \" \"; \r\n}";
 
             txtQuery.Text = subheader;
@@ -728,7 +703,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = null;
             propertyGridOrders.SelectedObject = null;
 
-            //markddn
             string subheader = "bool b = _itemList.Any(i => i.UnitPrice >= 200); \r\n\r\n" + "txtResults.Text+= \"there \" + (b ? \"is at least one item \" : \"are not any items \") + \"which cost more than 200\"; \r\n";
 
             txtQuery.Text = subheader;
@@ -748,7 +722,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = null;
 
-            //markddn
             string subheader = "var itemNamesByCategory =\r\n" + "from i in _itemList\r\n" + "group i by i.Category into g\r\n" + "where g.All(i => i.UnitsInStock > 0)\r\n" + "select new { Category = g.Key, Items = g };\r\n\r\n" + "foreach (var g in itemNamesByCategory)\r\n{\r\n" + "  txtResults.Text+= "+
                 "\"Category : \" + g.Category + \\r\\n" +
                 ";\r\n" + "  foreach (var w in g.Items) \r\n  {\r\n" + "    txtResults.Text+= " +
@@ -783,7 +756,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = null;
 
-            //markddn
             string subheader = "bool b = _itemList.Contains(_itemList[0]); \r\n\r\n" + "txtResults.Text+= \"The _itemList \" + (b ? \"does contain  _itemList[0]\" : \"does NOT contain  _itemList[0]\") ; \r\n";
 
             txtQuery.Text = subheader;
@@ -808,7 +780,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = null;
 
-            //markddn
             string subheader = "var foodCat =\r\n" + "(from i in _itemList\r\n" + "where i.Category.Equals(\"Food\")\r\n" + "select i).Count();\r\n\r\n" + "txtResults.Text+= \"The number of Food Items \" + foodCat; \r\n";
 
             txtQuery.Text = subheader;
@@ -828,7 +799,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = null;
 
-            //markddn
             string subheader = "var totals = (from i in _itemList select i.UnitPrice).Sum();\r\n\r\n" + "txtResults.Text+= \"The number of all Items \" + totals;  \r\n";
 
             txtQuery.Text = subheader;
@@ -847,7 +817,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = _itemList[0];
             propertyGridOrders.SelectedObject = null;
 
-            //markddn
             string subheader = "var minimum = (from i in _itemList select i.UnitPrice).Min();\r\n\r\n" + "txtResults.Text+= \"The minimum price of all Items \" + minimum;   \r\n";
 
             txtQuery.Text = subheader;
@@ -870,7 +839,6 @@ namespace LinqApp
             propertyGridItems.SelectedObject = null;
             propertyGridOrders.SelectedObject = null;
 
-            //markddn
             string subheader = "double[] doubles = { 2,4,6,8,10 };\r\n" + "double product = doubles.Fold((runningProduct, nextFactor) => runningProduct * nextFactor); \r\n\r\n" + "txtResults.Text+= \"The total of all elements is \" + product;\r\n";
 
             txtQuery.Text = subheader;
@@ -893,7 +861,6 @@ namespace LinqApp
         {
             propertyGridItems.SelectedObject = _itemList[0];
 
-            //markddn
             string subheader = "decimal priceVal = 50.00M;\r\n\r\n" + "var iSmall =\r\n" + "from it in _itemList\r\n" + "where it.UnitPrice < priceVal\r\n" + "select it;\r\n\r\n" + "foreach (var its in iSmall) { \r\n   txtResults.Text+=its.ToString() + \\r\\n\\r\\n\r\n}";
 
             txtQuery.Text = subheader;
